@@ -9,10 +9,15 @@ namespace Resto.Front.Api.SimlePlugin.Tests
 	{
 		private class Recorder : IDisposable
 		{
-			private readonly List<string> _log;
-			private readonly string _name;
-			public Recorder(List<string> log, string name) { _log = log; _name = name; }
-			public void Dispose() => _log.Add(_name);
+			private readonly List<Recorder> _log;
+			public Recorder(List<Recorder> log)
+			{
+				_log = log;
+			}
+			public void Dispose()
+			{
+				_log.Add(this);
+			}
 		}
 
 		[Fact]
@@ -25,12 +30,14 @@ namespace Resto.Front.Api.SimlePlugin.Tests
 		[Fact]
 		public void DisposeSkipsNullsInOrder()
 		{
-			var log = new List<string>();
+			var log = new List<Recorder>();
+			var first = new Recorder(log);
+			var second = new Recorder(log);
 			var plugin = new SimplePlugin();
 			typeof(SimplePlugin).GetField("_subscriptions", BindingFlags.NonPublic | BindingFlags.Instance)
-				.SetValue(plugin, new List<IDisposable> { new Recorder(log, "a"), null, new Recorder(log, "b") });
+				.SetValue(plugin, new List<IDisposable> { first, null, second });
 			plugin.Dispose();
-			Assert.Equal(new[] { "a", "b" }, log);
+			Assert.Equal(new[] { first, second }, log);
 		}
 	}
 }
